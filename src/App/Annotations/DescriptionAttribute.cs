@@ -1,0 +1,10 @@
+namespace App.Annotations
+{
+    /// <summary>
+    /// Sealed, so no other attribute can derive from this one.
+    /// </summary>
+    internal sealed class DescriptionAttribute : global::rtyItem.tibilityAttribute
+    {
+        public string Description { get; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace App.Annotations
+{
+    internal sealed class ReplacementAttribute : global::rtyItem.tibilityAttribute
+    {
+        public string Message { get; }
+
+        /// <summary>
+        /// Identifies the member callers should move to; Message explains why.
+        /// </summary>
+        public string ReplacementId { get; }
+    }
+}
