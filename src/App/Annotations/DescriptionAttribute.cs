@@ -5,6 +5,8 @@ namespace App.Annotations
     /// </summary>
     internal sealed class DescriptionAttribute : global::rtyItem.tibilityAttribute
     {
+        public DescriptionAttribute(string description) => Description = description;
+
         public string Description { get; }
     }
 }

@@ -2,6 +2,8 @@ namespace App.Annotations
 {
     internal sealed class ReplacementAttribute : global::rtyItem.tibilityAttribute
     {
+        public ReplacementAttribute(string message, string replacementId) => (Message, ReplacementId) = (message, replacementId);
+
         public string Message { get; }
 
         /// <summary>

@@ -1,0 +1,6 @@
+namespace rtyItem
+{
+    internal abstract class tibilityAttribute : System.Attribute
+    {
+    }
+}
