@@ -3,7 +3,7 @@ namespace rimming
     /// <summary>
     /// Abstract base so supported and dropped platform markers share Note and one base type.
     /// </summary>
-    internal abstract class PlatformAttribute : global::rtyItem.tibilityAttribute
+    internal abstract class PlatformAttribute : rtyItem.tibilityAttribute
     {
         protected PlatformAttribute(string note) => Note = note;
 

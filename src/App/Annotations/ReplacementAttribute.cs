@@ -1,6 +1,6 @@
 namespace App.Annotations
 {
-    internal sealed class ReplacementAttribute : global::rtyItem.tibilityAttribute
+    internal sealed class ReplacementAttribute : rtyItem.tibilityAttribute
     {
         public ReplacementAttribute(string message, string replacementId) => (Message, ReplacementId) = (message, replacementId);
 
